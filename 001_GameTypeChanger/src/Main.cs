@@ -109,7 +109,7 @@ namespace GameTypeChanger
                     string real_MapName = setMapNameAndIsDLC(mapName);
                     ServerPrint("map name real: " + real_MapName);
                     bool isMapValid = checkIfTheMapExists(real_MapName);
-                    bool isDSRValid = File.Exists(@"admin\" + gameType + ".dsr");
+                    bool isDSRValid = File.Exists(Path.Combine("admin", gameType + ".dsr"));
                     ServerPrint("isMapValid: " + isMapValid.ToString());
                     if (!isMapValid)
                     {
@@ -136,7 +136,7 @@ namespace GameTypeChanger
             {
                 string value = listing.value;
                 string[] arr = value.Split(new char[] { ':' });
-                if (mapname == listing.name || mapname == arr[1])
+                if (mapname == listing.name || mapname == arr[1].ToLower())
                 {
                     if (arr[0] == "dlc") isDLC = true;
                     ServerPrint("realmapname out");
@@ -147,14 +147,14 @@ namespace GameTypeChanger
         }
         private bool checkIfTheMapExists(string mapname)
         {
-            if ((isDLC && File.Exists(@"zone\dlc\" + mapname + ".ff")) || !isDLC)
+            if ((isDLC && File.Exists(Path.Combine("zone", "dlc", mapname + ".ff"))) || !isDLC)
             {
                 if (!isDLC)
                 {
                     foreach (string path in aliases["zones"])
                     {
                         ServerPrint("#" + path + " #" + mapname);
-                        if (File.Exists(path + @"\" + mapname + ".ff"))
+                        if (File.Exists(Path.Combine(path, mapname + ".ff")))
                         {
                             return true;
                         }
@@ -167,11 +167,11 @@ namespace GameTypeChanger
 
         private void ChangeMapAndGametype(string real_MapName, string real_Gametype)
         {
-            if (File.Exists(@"admin\gametypechanger.dspl"))
+            if (File.Exists(Path.Combine("admin", "gametypechanger.dspl")))
             {
-                File.Delete(@"admin\gametypechanger.dspl");
+                File.Delete(Path.Combine("admin", "gametypechanger.dspl"));
             }
-            using (StreamWriter gtchanger_gsl = new StreamWriter(@"admin\gametypechanger.dspl", true))
+            using (StreamWriter gtchanger_gsl = new StreamWriter(Path.Combine("admin", "gametypechanger.dspl"), true))
             {
                 gtchanger_gsl.WriteLine(real_MapName + "," + real_Gametype + "," + 1);
             }
@@ -185,10 +185,10 @@ namespace GameTypeChanger
 
         private void CheckForFile()
         {
-            if (!File.Exists(@"scripts\sv_config.ini"))
+            if (!File.Exists(Path.Combine("scripts", "sv_config.ini")))
             {
                 Log.Info("SV_CONFIG.INI HAS CREATED (SCRIPTS\\\\SV_CONFIG.INI");
-                using(StreamWriter sv_config = new StreamWriter(@"scripts\sv_config.ini", true))
+                using(StreamWriter sv_config = new StreamWriter(Path.Combine("scripts", "sv_config.ini"), true))
                 {
                     sv_config.WriteLine("[GametypeChanger]");
                     sv_config.WriteLine("dsplfile=default");

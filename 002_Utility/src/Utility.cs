@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Windows.Forms;
 using InfinityScript;
 
 namespace Utility {
@@ -45,7 +46,7 @@ namespace Utility {
 
             public static string GetServerCFG(string Section, string Key, string Default)
 			{
-				string path = "scripts\\sv_config.ini";
+				string path = Path.Combine("scripts", "sv_config.ini");
 				// A missing config file is not an error; the caller's default is returned.
 				if (!File.Exists(path))
 				{
@@ -139,7 +140,7 @@ namespace Utility {
 				List<Entity> list = new List<Entity>();
 				// The slot count comes from sv_maxclients; int.Parse throws if that dvar is not a
 				// number.
-				int num = int.Parse(GetDvar("sv_maxclients")) - 1;
+				int num = int.Parse(GetDvar("sv_maxclients"));
 				for (int i = 0; i < num; i++){
                     try{
                         // Slots that hold no entity, or whose lookup throws, are skipped so that
@@ -243,7 +244,7 @@ namespace Utility {
 
             public static void SetServerCFG(string Section, string Key, string Default)
 			{
-				string path = "scripts\\sv_config.ini";
+				string path = Path.Combine("scripts", "sv_config.ini");
 				List<string> list = new List<string>();
                 bool flag = false;
 				// Unlike GetServerCFG, the file is opened without an existence check, so it must

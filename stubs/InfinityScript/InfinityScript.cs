@@ -269,7 +269,7 @@ namespace InfinityScript
             player.SetField("maxhealth", 100);
             player.SetField("health", 100);
             Slots[slot] = player;
-            string info = "\\name\\" + name + "\\xuid\\" + guid.ToString("x") + "\\xnaddr\\" + guid.ToString("x16") + (0xC0A80000 + slot).ToString("x8") + "\\";
+            string info = "\\name\\" + name + "\\xnaddr\\" + guid.ToString("x16") + (0xC0A80000 + slot).ToString("x8") + "\\";
             byte[] bytes = Encoding.ASCII.GetBytes(info + "\0");
             Marshal.Copy(bytes, 0, new IntPtr(ClientInfo + slot * ClientInfoSize), bytes.Length);
             Marshal.WriteByte(new IntPtr(ClanTags + slot * ClanTagSize), 0);

@@ -288,9 +288,11 @@ namespace InfinityScript
         public static void Wait(long milliseconds)
         {
             long end = Time + milliseconds;
-            while (Delays.Count > 0 && Delays.Min(delay => delay.Key) <= end)
+            while (Delays.Count > 0)
             {
                 KeyValuePair<long, Action> next = Delays.OrderBy(delay => delay.Key).First();
+                if (next.Key > end)
+                    break;
                 Delays.Remove(next);
                 Time = next.Key;
                 next.Value();

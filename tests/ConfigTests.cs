@@ -6,7 +6,7 @@ namespace Tests
 {
     public class ConfigTests : InFolder
     {
-        const string Config = "[Other]\nKey=other\n[Wanted]\nKey=wanted\nEquation=a=b\n[Later]\nOnly=later\n";
+        const string Config = "[Other]\nKey=other\n[Wanted]\nKey=wanted\nEquation=a=b\n[Later]\nOnly=later\nKey=later\n";
 
         [Fact]
         public void GetServerCFG_reads_a_key_only_inside_its_section()
@@ -35,6 +35,7 @@ namespace Tests
 
             Assert.Equal("new", UL.GET.GetServerCFG("Wanted", "Key", "default"));
             Assert.Equal("other", UL.GET.GetServerCFG("Other", "Key", "default"));
+            Assert.Equal("later", UL.GET.GetServerCFG("Later", "Key", "default"));
         }
 
         [Fact]

@@ -8,7 +8,8 @@ namespace Tests
 {
     public class GameTypeChangerTests : InFolder
     {
-        const string Config = "[GametypeChanger]\ndsplfile=rotation\nAdmins=Alice\n";
+        // Alice connects first, into slot 0, which has the XUID 0110000100000001 on the stand-in.
+        const string Config = "[GametypeChanger]\ndsplfile=rotation\nAdmins=0110000100000001\n";
         readonly string rotation;
 
         public GameTypeChangerTests()
@@ -37,7 +38,7 @@ namespace Tests
         public void Start_writes_the_default_config_only_when_it_is_missing()
         {
             Server.Program.Start();
-            Assert.Equal(new[] { "[GametypeChanger]", "dsplfile=default", "Admins=HWID,GUID,XUID,IP,NAME" }, File.ReadAllLines(Path.Combine(Folder, "scripts", "sv_config.ini")));
+            Assert.Equal(new[] { "[GametypeChanger]", "dsplfile=default", "Admins=HWID,GUID,XUID,IP" }, File.ReadAllLines(Path.Combine(Folder, "scripts", "sv_config.ini")));
 
             Write("scripts/sv_config.ini", Config);
             Server.Program.Start();
@@ -73,11 +74,11 @@ namespace Tests
         }
 
         [Fact]
-        public void An_admin_is_known_by_name_HWID_GUID_XUID_or_IP()
+        public void An_admin_is_known_by_HWID_GUID_XUID_or_IP_and_not_by_name()
         {
             Entity player = Game.Connect("Somebody", "allies");
             string xuid = Utility.Extention.GetXUID(player);
-            foreach (string admin in new[] { "somebody", player.HWID, player.GUID.ToString(), xuid, player.IP.Address.ToString() })
+            foreach (string admin in new[] { player.HWID, player.GUID.ToString(), xuid, player.IP.Address.ToString() })
             {
                 Write("scripts/sv_config.ini", "[GametypeChanger]\nAdmins=Nobody, " + admin + "\n");
                 Server.Program.Start();
@@ -86,6 +87,12 @@ namespace Tests
                 Assert.Equal(EventEat.EatGame, Say(player, "!gt dome war"));
                 Assert.True(File.Exists(rotation), admin);
             }
+
+            Write("scripts/sv_config.ini", "[GametypeChanger]\nAdmins=Somebody\n");
+            Server.Program.Start();
+            File.Delete(rotation);
+            Assert.Equal(EventEat.EatNone, Say(player, "!gt dome war"));
+            Assert.False(File.Exists(rotation));
         }
 
         [Fact]

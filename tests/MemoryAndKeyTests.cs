@@ -24,6 +24,10 @@ namespace Tests
             Assert.Equal("PROOFS", player.GetClantag());
             Assert.Equal("", Game.Players.First().GetClantag());
             Assert.Equal(player.GUID.ToString("x16").Substring(0, 12), player.GetXNAddr());
+
+            // A tag that fills all eight bytes is read no further, into the slot's other data.
+            Marshal.Copy(System.Text.Encoding.ASCII.GetBytes("EIGHT888more"), 0, new System.IntPtr(0x01AC5564), 12);
+            Assert.Equal("EIGHT888", Game.Players.First().GetClantag());
         }
 
         [Fact]

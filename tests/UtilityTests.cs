@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Threading;
 using InfinityScript;
 using Utility;
 using Xunit;
@@ -178,7 +180,17 @@ namespace Tests
             Entity player = Game.Connect("Bob", "allies");
 
             player.SetWeapon(weapons.M4);
-            Assert.Equal(new[] { "hasweapon(iw5_m4_mp)", "giveweapon(iw5_m4_mp)", "hasweapon(iw5_m4_mp)", "givemaxammo(iw5_m4_mp)" }, player.Calls);
+            Assert.Equal(new[] { "hasweapon(iw5_m4_mp)", "giveweapon(iw5_m4_mp)", "givemaxammo(iw5_m4_mp)" }, player.Calls);
+
+            // A name the game gives no weapon for is tried once, not over and over. It runs on a
+            // thread of its own, where Mono lets the test catch a stack overflow.
+            player.Calls.Clear();
+            Exception fault = null;
+            Thread thread = new Thread(() => { try { player.SetWeapon(weapons.JUGG412); } catch (Exception e) { fault = e; } }, 1 << 20);
+            thread.Start();
+            thread.Join();
+            Assert.Null(fault);
+            Assert.Equal(new[] { "hasweapon(iw5_mp412jugg)", "giveweapon(iw5_mp412jugg)", "givemaxammo(iw5_mp412jugg)" }, player.Calls);
 
             player.SetWeapon(weapons.AK47);
             player.Calls.Clear();

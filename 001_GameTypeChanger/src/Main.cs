@@ -192,7 +192,7 @@ namespace GameTypeChanger
                 {
                     sv_config.WriteLine("[GametypeChanger]");
                     sv_config.WriteLine("dsplfile=default");
-                    sv_config.WriteLine("Admins=HWID,GUID,XUID,IP,NAME");
+                    sv_config.WriteLine("Admins=HWID,GUID,XUID,IP");
                 }
             }
         }
@@ -203,7 +203,6 @@ namespace GameTypeChanger
             else if (Admins.Contains(player.GUID.ToString().ToLower())) return true;
             else if (Admins.Contains(player.GetXUID().ToLower())) return true;
             else if (Admins.Contains(player.IP.Address.ToString())) return true;
-            else if (Admins.Contains(player.Name.ToLower())) return true;
             else return false;
         }
 

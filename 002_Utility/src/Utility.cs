@@ -261,8 +261,9 @@ namespace Utility {
 					for (int i = 0; i < list.Count; i++)
 					{
 						string text = list[i];
-						if (!flag && text.StartsWith("["))
+						if (text.StartsWith("["))
 						{
+							if (flag) break;
 							text = text.Substring(1, text.Length - 2);
 							if (text.CompareTo(Section) == 0)
 							{
@@ -271,8 +272,8 @@ namespace Utility {
                         }
                         else if (flag)
 						{
-							// Only the key part before '=' is compared; every matching key after
-							// the section header is rewritten in place.
+							// Only the key part before '=' is compared; every matching key up to
+							// the next section header is rewritten in place.
 							if (flag && list[i].Split(new char[]{ '=' })[0] == Key)
 							{
 								list[i] = Key + "=" + Default;
@@ -387,7 +388,7 @@ namespace Utility {
             string read = "";
             // A maxlen of zero means no length limit, so reading stops only at a zero byte.
             maxlen = maxlen == 0 ? int.MaxValue : maxlen;
-            while (address < address + maxlen && *(byte*)(address) != 0)
+            while (read.Length < maxlen && *(byte*)(address) != 0)
                 read += System.Text.Encoding.ASCII.GetString(new byte[] { *(byte*)address++});
             return read;
         }
@@ -603,7 +604,7 @@ namespace Utility {
 			// and refilled instead.
 			if (!player.HasGun(weapon)){
 				player.GiveWeapon(weapon);
-                player.SetMaxAmmo(weapon);
+                player.Call("givemaxammo", weapon);
 			}
 			else{
 				player.SetSwitchToWeaponImmediate(weapon);

@@ -362,6 +362,9 @@ namespace InfinityScript
                 case "hasweapon":
                     return self.Weapons.Contains((string)first) ? 1 : 0;
                 case "giveweapon":
+                    // The game's multiplayer weapons all end in _mp; under another name it gives nothing.
+                    if (!((string)first).EndsWith("_mp"))
+                        break;
                     self.Weapons.Add((string)first);
                     self.CurrentWeapon = self.CurrentWeapon ?? (string)first;
                     break;

@@ -24,7 +24,7 @@ namespace GameTypeChanger
         private bool isDLC;
         private string mapName;
         private string gameType;
-        private string dspfile;
+        private string dsplfile;
         #endregion variables
 
         #region methods
@@ -36,7 +36,7 @@ namespace GameTypeChanger
             mapName = String.Empty;
             gameType = String.Empty;
             Admin = GET.GetServerCFG("GametypeChanger", "Admins", "");
-            dspfile = GET.GetServerCFG("GametypeChanger", "dsplfile", "default");
+            dsplfile = GET.GetServerCFG("GametypeChanger", "dsplfile", "default");
             if (!Admin.Equals(""))
                 Admins = new List<string>(Admin.ToLower().Split(new char[] {',',' '}, StringSplitOptions.RemoveEmptyEntries));
             aliases.Add("maps", new List<AliasListing>
@@ -76,15 +76,15 @@ namespace GameTypeChanger
                 new AliasListing { name = "sanctuary", value = "dlc:mp_meteora" }
             });
             string[] dirs = Directory.GetDirectories("zone");
-            List<string> sss = new List<string>();
+            List<string> zones = new List<string>();
             foreach (string d in dirs)
             {
                 if (!d.Contains("dlc"))
                 {
-                    sss.Add(d);
+                    zones.Add(d);
                 }
             }
-            aliases.Add("zones", sss);
+            aliases.Add("zones", zones);
         }
 
         public override EventEat OnSay2(Entity player, string name, string Message)
@@ -134,8 +134,7 @@ namespace GameTypeChanger
             isDLC = false;
             foreach (AliasListing listing in aliases["maps"])
             {
-                string value = listing.value;
-                string[] arr = value.Split(new char[] { ':' });
+                string[] arr = listing.value.Split(new char[] { ':' });
                 if (mapname == listing.name || mapname == arr[1].ToLower())
                 {
                     if (arr[0] == "dlc") isDLC = true;
@@ -171,15 +170,15 @@ namespace GameTypeChanger
             {
                 File.Delete(Path.Combine("admin", "gametypechanger.dspl"));
             }
-            using (StreamWriter gtchanger_gsl = new StreamWriter(Path.Combine("admin", "gametypechanger.dspl"), true))
+            using (StreamWriter gtchanger_dspl = new StreamWriter(Path.Combine("admin", "gametypechanger.dspl"), true))
             {
-                gtchanger_gsl.WriteLine(real_MapName + "," + real_Gametype + "," + 1);
+                gtchanger_dspl.WriteLine(real_MapName + "," + real_Gametype + "," + 1);
             }
             ServerCommand("sv_maprotation gametypechanger");
             ServerCommand("start_map_rotate");
             AfterDelay(5000, () =>
             {
-                ServerCommand("sv_maprotation " + dspfile);
+                ServerCommand("sv_maprotation " + dsplfile);
             });
         }
 

@@ -54,64 +54,64 @@ namespace Utility {
 				}
 				using (StreamReader streamReader = new StreamReader(path))
 				{
-					bool flag = false;
+					bool inSection = false;
 					// Reads the INI file line by line. A section header turns matching on and the
 					// next header stops the search, so only keys inside the requested section are
 					// returned.
-					string text = streamReader.ReadLine();
-					while (text != null)
+					string line = streamReader.ReadLine();
+					while (line != null)
 					{
-						if (!flag && text.StartsWith("[")){
+						if (!inSection && line.StartsWith("[")){
 							// Drops the first and last characters, meaning the brackets, so that
 							// only the section name is compared.
-							text = text.Substring(1, text.Length - 2);
-							if (text.CompareTo(Section) == 0){
-								flag = true;
+							line = line.Substring(1, line.Length - 2);
+							if (line.CompareTo(Section) == 0){
+								inSection = true;
 							}
                         }
                         else{
-							if (flag && text.StartsWith("["))
+							if (inSection && line.StartsWith("["))
 							{
 								break;
 							}
-							if (flag){
-                                string[] array = text.Split(new char[]{ '=' });
+							if (inSection){
+                                string[] keyValue = line.Split(new char[]{ '=' });
                                 // A line must split into exactly two parts, so a value that itself
                                 // contains '=' is never matched and the default is returned.
-                                if (array.Length == 2 && array[0].CompareTo(Key) == 0)
+                                if (keyValue.Length == 2 && keyValue[0].CompareTo(Key) == 0)
 								{
-									return array[1];
+									return keyValue[1];
 								}
 							}
 						}
-						text = streamReader.ReadLine();
+						line = streamReader.ReadLine();
 					}
 				}
 				return Default;
 			}
 
 			public static int GetAxisTeamCount(){
-                var attackers = 0;
+                var count = 0;
                 if (GetClients() != null) {
 					foreach (Entity entity in GetClients()) {
                         if (entity.GetTeam() == "axis") {
-							attackers++;
+							count++;
 						}
 					}
                 }
-				return attackers;
+				return count;
 			}
 
 			public static int GetAlliesTeamCount(){
-				var attackers = 0;
+				var count = 0;
 				if (GetClients() != null) {
 					foreach (Entity entity in GetClients()) {
 						if (entity.GetTeam() == "allies") {
-							attackers++;
+							count++;
 						}
 					}
 				}
-				return attackers;
+				return count;
 			}
 
             public static List<Entity> GetAxisList(){
@@ -140,8 +140,8 @@ namespace Utility {
 				List<Entity> list = new List<Entity>();
 				// The slot count comes from sv_maxclients; int.Parse throws if that dvar is not a
 				// number.
-				int num = int.Parse(GetDvar("sv_maxclients"));
-				for (int i = 0; i < num; i++){
+				int maxClients = int.Parse(GetDvar("sv_maxclients"));
+				for (int i = 0; i < maxClients; i++){
                     try{
                         // Slots that hold no entity, or whose lookup throws, are skipped so that
                         // one bad slot does not stop the scan.
@@ -189,20 +189,20 @@ namespace Utility {
 			public static int GetDistance(Vector3 PointFrom, Vector3 PointTo){
                 // The distance is limited to 99999 and rounded to a whole number; for example,
                 // 12.6 becomes 13.
-                int num = 99999;
-                float num2 = Function.Call<float>("distance", PointFrom, PointTo);
-                if(num2 < num)
-                    num = Convert.ToInt32(num2);
-                return num;
+                int distance = 99999;
+                float measured = Function.Call<float>("distance", PointFrom, PointTo);
+                if(measured < distance)
+                    distance = Convert.ToInt32(measured);
+                return distance;
             }
 
             public static bool IsBalanceTeam{
                 get {
-                    List<Entity> list = GET.GetAxisList();
-                    List<Entity> list2 = GET.GetAlliesList();
+                    List<Entity> axislist = GET.GetAxisList();
+                    List<Entity> allieslist = GET.GetAlliesList();
                     // Uses the same rule as SetTeamBalance, where teams that differ by at most one
                     // player count as balanced.
-                    if(Math.Abs(list.Count - list2.Count) <= 1)
+                    if(Math.Abs(axislist.Count - allieslist.Count) <= 1)
                         return true;
                     return false;
                 }
@@ -217,78 +217,78 @@ namespace Utility {
 
             public static void SetTeamBalance(){
                 List<Entity> axislist     = GET.GetAxisList();
-                List<Entity> alieslist    = GET.GetAlliesList();
+                List<Entity> allieslist   = GET.GetAlliesList();
                 // A difference of zero or one is already as even as the count allows, so nothing
                 // is moved.
-                if(Math.Abs(axislist.Count - alieslist.Count) <= 1)
+                if(Math.Abs(axislist.Count - allieslist.Count) <= 1)
                     return;
                 // Only half the gap is moved, because each moved player shrinks one team and grows
                 // the other. For example, with 7 allies and 3 axis the gap is 4, so 2 players move
                 // and both teams end with 5.
-                int needPlayers = Math.Abs(axislist.Count - alieslist.Count) / 2;
-                if (alieslist.Count > axislist.Count) {
+                int needPlayers = Math.Abs(axislist.Count - allieslist.Count) / 2;
+                if (allieslist.Count > axislist.Count) {
 					// The players with the fewest kills are moved first, so the stronger players
 					// keep their team.
-					List<Entity> list4 = alieslist.OrderBy((Entity tobalance) => tobalance.GetField<int>("kills")).ToList<Entity>();
+					List<Entity> byKills = allieslist.OrderBy(tobalance => tobalance.GetField<int>("kills")).ToList();
 					for (int i = 0; i < needPlayers; i++) {
-						list4[i].SetTeam("axis");
+						byKills[i].SetTeam("axis");
 					}
 				}
 				else{
-					List<Entity> list5 = axislist.OrderBy((Entity tobalance) => tobalance.GetField<int>("kills")).ToList<Entity>();
+					List<Entity> byKills = axislist.OrderBy(tobalance => tobalance.GetField<int>("kills")).ToList();
 					for (int j = 0; j < needPlayers; j++) {
-						list5[j].SetTeam("allies");
+						byKills[j].SetTeam("allies");
 					}
 				}
 			}
 
-            public static void SetServerCFG(string Section, string Key, string Default)
+            public static void SetServerCFG(string Section, string Key, string Value)
 			{
 				string path = Path.Combine("scripts", "sv_config.ini");
-				List<string> list = new List<string>();
-                bool flag = false;
+				List<string> lines = new List<string>();
+                bool inSection = false;
 				// Unlike GetServerCFG, the file is opened without an existence check, so it must
 				// already be there.
 				using (StreamReader streamReader = new StreamReader(path))
 				{
 					while (streamReader.Peek() >= 0)
 					{
-						list.Add(streamReader.ReadLine());
+						lines.Add(streamReader.ReadLine());
 					}
 				}
-				if (list.Count != 0)
+				if (lines.Count != 0)
 				{
-					for (int i = 0; i < list.Count; i++)
+					for (int i = 0; i < lines.Count; i++)
 					{
-						string text = list[i];
-						if (text.StartsWith("["))
+						string line = lines[i];
+						if (line.StartsWith("["))
 						{
-							if (flag) break;
-							text = text.Substring(1, text.Length - 2);
-							if (text.CompareTo(Section) == 0)
+							if (inSection) break;
+							line = line.Substring(1, line.Length - 2);
+							if (line.CompareTo(Section) == 0)
 							{
-								flag = true;
+								inSection = true;
 							}
                         }
-                        else if (flag)
+                        else if (inSection)
 						{
 							// Only the key part before '=' is compared; every matching key up to
 							// the next section header is rewritten in place.
-							if (flag && list[i].Split(new char[]{ '=' })[0] == Key)
+							if (inSection && lines[i].Split(new char[]{ '=' })[0] == Key)
 							{
-								list[i] = Key + "=" + Default;
+								lines[i] = Key + "=" + Value;
 							}
 						}
 					}
 				}
                 // The file is rewritten only when the section was found; otherwise it is left
                 // unchanged and nothing is added.
-                if(flag){
+                if(inSection){
                     using (StreamWriter streamWriter = new StreamWriter(path, false))
                     {
-                        for (int j = 0; j < list.Count; j++)
+                        for (int j = 0; j < lines.Count; j++)
                         {
-                            streamWriter.WriteLine(list[j]);
+                            streamWriter.WriteLine(lines[j]);
                         }
                     }
                 }
@@ -388,7 +388,7 @@ namespace Utility {
             string read = "";
             // A maxlen of zero means no length limit, so reading stops only at a zero byte.
             maxlen = maxlen == 0 ? int.MaxValue : maxlen;
-            while (read.Length < maxlen && *(byte*)(address) != 0)
+            while (read.Length < maxlen && *(byte*)address != 0)
                 read += System.Text.Encoding.ASCII.GetString(new byte[] { *(byte*)address++});
             return read;
         }
@@ -416,7 +416,7 @@ namespace Utility {
         }
 
         public static bool HasGun(this Entity player, string weapon) {
-            return (player.Call<int>(33493, weapon)) != 0;
+            return player.Call<int>(33493, weapon) != 0;
         }
 
         public static void SetSwitchToWeaponImmediate(this Entity player, string weapon) {
@@ -440,7 +440,7 @@ namespace Utility {
 			if (player.Name.Equals("") || NewClanTag.Length > 7) return;
 			// Each client's clan tag sits at a fixed base plus the client number times a
 			// per-client stride, so the entity number must match the slot being written.
-			int baseAddr = ((int)0x01AC5564) + GetClientNum(player) * 0x38A4;
+			int baseAddr = 0x01AC5564 + GetClientNum(player) * 0x38A4;
 			for (int i = 0; i < NewClanTag.Length; i++)
 				*(byte*)(baseAddr + i) = (byte)NewClanTag[i];
 			*(sbyte*)(baseAddr + NewClanTag.Length) = 0;
@@ -450,7 +450,7 @@ namespace Utility {
 		{
 			if (player == null || !player.IsPlayer) return null;
 			if (player.Name.Equals("")) return null;
-			int baseAddr = ((int)0x01AC5564) + GetClientNum(player) * 0x38A4;
+			int baseAddr = 0x01AC5564 + GetClientNum(player) * 0x38A4;
 			// Reads at most eight bytes, the seven tag characters plus the terminator, from the
 			// same slot that SetClantag writes.
 			return Read(baseAddr, 8);
@@ -462,7 +462,7 @@ namespace Utility {
 			if (player.Name.Equals("")) return null;
 			// The client's block is read as one backslash-separated string, and the value after
 			// the "xnaddr" key is cut to its first twelve characters.
-			string dump = Read((0x49EBD00) + GetClientNum(player) * 0x78688, 0x78688);
+			string dump = Read(0x49EBD00 + GetClientNum(player) * 0x78688, 0x78688);
 			string[] split = dump.Split('\\');
 			// Starts at one so that split[i-1] is always a valid key index; if no "xnaddr" key is
 			// present the method returns null.
